@@ -5,24 +5,24 @@ public class Scoreline : MonoBehaviour
 {
     public Transform player;
     public Text score;
-    private float InitialHeight;
     private float MaxHeight;
+    private float CurrentHeight;
     private float Height;
     // Start is called before the first frame update
     void Start()
     {
-        InitialHeight = player.position.y;
+        MaxHeight = player.position.y;
     }
 
     // Update is called once per frame
     void Update()
     {
-        MaxHeight = player.position.y;
+        CurrentHeight = player.position.y;
         
-        if(MaxHeight > InitialHeight)
+        if(CurrentHeight > MaxHeight)
         {
-            score.text = MaxHeight.ToString("0");
-            InitialHeight = MaxHeight;
+            score.text = CurrentHeight.ToString("0");
+            MaxHeight = CurrentHeight;
         }
     }
 }
